@@ -12,7 +12,7 @@ namespace TorreMex
     {
         /// <summary>
         /// Opens WordDocument as the main document, attaches DataSource and merges into a new
-        /// document. It always returns false, so failures show up only as exceptions.
+        /// document. It returns true once the merge has run; failures show up as exceptions.
         /// </summary>
         public static bool DoMsWordMerge(string WordDocument, string DataSource)
         {
@@ -39,7 +39,7 @@ namespace TorreMex
 
                 // Open Document and make it active
                 WordDoc = WordApp.Documents.Open(ref wdc,
-                    ref readOnly, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns,
+                    ref Unknowns, ref readOnly, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns,
                     ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns);
 
                 WordDoc.Select();
@@ -58,6 +58,7 @@ namespace TorreMex
                 // Pause is false, so the merge runs straight through without stopping for a
                 // prompt.
                 MsWordMail.Execute(ref oFalse);
+                rtn = true;
 
                 // Clearing these locals does not close Word or the documents. The new merge
                 // document stays open.
@@ -77,7 +78,7 @@ namespace TorreMex
         /// <summary>
         /// Starts a blank document with DataSource attached, ready for merge fields to be added by
         /// hand. There is no check on DataSource, so an empty or null name goes straight to Word.
-        /// It always returns false.
+        /// It returns true once the data source is attached.
         /// </summary>
         public static bool DoNewMsWordMerge(string DataSource)
         {
@@ -101,12 +102,13 @@ namespace TorreMex
             MsWordMail.OpenDataSource(DataSource, ref Unknowns, ref Unknowns, ref Unknowns,
                 ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns,
                 ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns);
+            rtn = true;
             return rtn;
         }
 
         /// <summary>
         /// Same as DoNewMsWordMerge, but an empty DataSource leaves the document without a data
-        /// source. A null DataSource throws before anything is attached. It always returns false.
+        /// source. A null DataSource throws before anything is attached. It returns true once done.
         /// </summary>
         public static bool DoNewMsWordLabelMerge(string DataSource)
         {
@@ -134,6 +136,7 @@ namespace TorreMex
                     ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns,
                     ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns, ref Unknowns);
             }
+            rtn = true;
             return rtn;
         }
     }
