@@ -93,7 +93,7 @@ namespace Microsoft.Office.Interop.Word
 			using (var parser = new TextFieldParser(Name))
 			{
 				parser.SetDelimiters(",");
-				fields = parser.ReadFields() ?? new string[0];
+				fields = parser.ReadFields();
 				records = new List<string[]>();
 				while (!parser.EndOfData) records.Add(parser.ReadFields());
 			}
