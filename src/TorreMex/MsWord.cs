@@ -44,7 +44,6 @@ namespace TorreMex
 
                 WordDoc.Select();
 
-                Word.Selection sel = WordApp.Selection;
                 MsWordMail = WordDoc.MailMerge;
 
                 MsWordMail.OpenDataSource(DataSource, ref Unknowns, ref Unknowns, ref Unknowns,
@@ -96,7 +95,6 @@ namespace TorreMex
          
             WordDoc.Select();
 
-            Word.Selection sel = WordApp.Selection;
             MsWordMail = WordDoc.MailMerge;
 
             MsWordMail.OpenDataSource(DataSource, ref Unknowns, ref Unknowns, ref Unknowns,
@@ -126,7 +124,6 @@ namespace TorreMex
 
             WordDoc.Select();
 
-            Word.Selection sel = WordApp.Selection;
             MsWordMail = WordDoc.MailMerge;
 
             // With no data source name, the user can pick one in Word later.
