@@ -17,7 +17,6 @@ namespace Microsoft.Office.Interop.Word
 		public ApplicationClass() { Documents = new DocumentsClass(this); }
 
 		public Documents Documents { get; }
-		public Selection Selection { get; } = new SelectionClass();
 		public bool Visible { get; set; }
 
 		internal void Show(string text)
@@ -25,8 +24,6 @@ namespace Microsoft.Office.Interop.Word
 			if (Visible) Console.WriteLine(text);
 		}
 	}
-
-	class SelectionClass : Selection { }
 
 	class DocumentsClass : Documents
 	{

@@ -19,13 +19,6 @@ namespace Microsoft.Office.Interop.Word
 			get;
 		}
 
-		Selection Selection
-		{
-			[DispId(5)]
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
-
 		bool Visible { [DispId(23)] get; [DispId(23)] [param: In] set; }
 	}
 }
